@@ -12,7 +12,7 @@ public class Open_Panel : PanelCore {
 	/// <summary>
 	/// True means muted with the no marker shown; it starts false.
 	/// </summary>
-	private bool isMusic = false;
+	private bool isMuted = false;
 	public UIEvents uiEvents;
 	public AudioSource MusicAudio;
 
@@ -48,8 +48,8 @@ public class Open_Panel : PanelCore {
 	private void OnClickMusic()
 	{
 		// Each click flips the state, and the marker and mute always change together.
-		isMusic = !isMusic;
-		if (isMusic)
+		isMuted = !isMuted;
+		if (isMuted)
 		{
             no.SetActive(true);
 		    MusicAudio.mute = true;
