@@ -35,7 +35,7 @@ public class Panel_Tip : MonoBehaviour
             {
                 _tweener = null;
                 trans.gameObject.SetActive(false);
-            }).SetUpdate(true);
+            });
         }).SetUpdate(true);
     }
 
